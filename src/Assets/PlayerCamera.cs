@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class PlayerCamera : MonoBehaviour
+{
+	public Transform player;
+	public Vector3 offset;
+
+
+
+	// Update is called once per frame
+	void Update()
+	{
+		transform.position = player.position + offset;
+
+	}
+}
