@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour
+{
+	public void EndGame()
+	{
+		Debug.Log("Game Over");
+		Application.Quit();
+	}
+
+	public void Completelevel()
+	{
+		Debug.Log("Level Complete");
+	}
+}
