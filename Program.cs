@@ -9,7 +9,7 @@ var endTrigger = new EndTrigger { gameManager = new GameManager() };
 var camera = new PlayerCamera { player = body, offset = new(0, 1, -5) };
 foreach (var frame in args)
 {
-	Input.keys = frame;
+	Input.key = frame;
 	if (frame == "edge") body.AddForce(0, -2, 0);
 	player.SendMessage("FixedUpdate");
 	if (frame == "end") endTrigger.SendMessage("OnTriggerEnter");

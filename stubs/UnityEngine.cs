@@ -23,7 +23,7 @@ namespace UnityEngine
 		public static T FindObjectOfType<T>() => all.OfType<T>().First();
 		public void SendMessage(string name, params object[] value) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, value);
 	}
-	public static class Input { public static string keys; public static bool GetKey(string name) => keys == name; }
+	public static class Input { public static string key; public static bool GetKey(string name) => key == name; }
 	public static class Time { public static float deltaTime = 0.02f; }
 	public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 	public static class Application { public static void Quit() => Environment.Exit(0); }
