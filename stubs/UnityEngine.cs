@@ -21,7 +21,7 @@ namespace UnityEngine
 		public Transform transform = new();
 		public MonoBehaviour() => all.Add(this);
 		public static T FindObjectOfType<T>() => all.OfType<T>().First();
-		public void SendMessage(string name, params object[] value) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, value);
+		public void SendMessage(string name, params object[] args) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, args);
 	}
 	public static class Input { public static string key; public static bool GetKey(string name) => key == name; }
 	public static class Time { public static float deltaTime = 0.02f; }
